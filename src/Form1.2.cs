@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace MelteDex
 {
-    public partial class Form1 : Form
+    public partial class Form1
     {
         /// <summary>
         /// Called once per printed page for as long as HasMorePages is set. Progress between calls
@@ -562,6 +562,40 @@ namespace MelteDex
                 this.numberlist = 1;
             }
             graphics.Dispose();
+        }
+
+        /// <summary>
+        /// The delivery and lift sheet of the batch: each charge under the price rule and what was
+        /// paid towards it (tmpprice for delivery, tmpdublprice for the lift, as button4 sets them).
+        /// </summary>
+        private void printDocument3_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            Graphics graphics = e.Graphics;
+            Font font = new Font("Arial", 12f);
+            Font font2 = new Font("Arial", 12f, FontStyle.Bold);
+            int y = 20;
+            string text = listBox5.Items.Count > 1 ? "Доставка и подъем к заказам " + infoblock_nom : "Доставка и подъем к заказу №" + tmpnom;
+            graphics.DrawString(text + "\r\nот " + DateTime.Now.ToString(), font2, Brushes.Black, 30, y);
+            y += 50;
+            graphics.DrawString("Менеджер: " + label31.Text + " " + label32.Text, font, Brushes.Black, 30, y);
+            y += 30;
+            if (textBox1.Text != "" && textBox1.Text != "0")
+            {
+                graphics.DrawString("Доставка по адресу: " + textBox2.Text, font, Brushes.Black, 30, y);
+                y += 20;
+                graphics.DrawString("Стоимость доставки: " + pravilo(chislo(textBox1.Text)).ToString() + " руб.       Оплачено: " + ((int)tmpprice).ToString() + " руб.", font, Brushes.Black, 30, y);
+                y += 30;
+            }
+            if (textBox10.Text != "" && textBox10.Text != "0")
+            {
+                graphics.DrawString("Подъем на: " + textBox3.Text + " этаж " + textBox11.Text + " единиц", font, Brushes.Black, 30, y);
+                y += 20;
+                graphics.DrawString("Стоимость подъема: " + pravilo(podem()).ToString() + " руб.       Оплачено: " + ((int)tmpdublprice).ToString() + " руб.", font, Brushes.Black, 30, y);
+                y += 30;
+            }
+            y += 20;
+            graphics.DrawLine(Pens.Black, 200, y, 385, y);
+            graphics.DrawString("Подпись клиента:", font2, Brushes.Black, 30, y - 18);
         }
     }
 }

@@ -10,15 +10,12 @@ using System.Media;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using Ini;
-using MetroFramework.Controls;
-using MetroFramework.Components;
 using MetroFramework.Forms;
-using MetroFramework;
 using RawInput;
 
 namespace MelteDex
 {
-    public partial class Form1 : Form
+    public partial class Form1
     {
         #region Печать документов
         private void printDocument2_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
@@ -716,6 +713,34 @@ namespace MelteDex
                 // Enter runs the same lookup as the button. The handler does not use its
                 // arguments, so null is passed.
                 button5_Click(null, null);
+            }
+        }
+
+        /// <summary>
+        /// While nastroyka is set, the device of the next scan (up to Enter) becomes the scanner.
+        /// Later, keys of that device make up a code, which Enter puts into textBox9 and looks up.
+        /// </summary>
+        private void rawinput_KeyPressed(object sender, RawInputEventArg e)
+        {
+            Keys key = e.KeyPressEvent.Key;
+            if (nastroyka)
+            {
+                scaner = e.KeyPressEvent.DeviceName;
+                if (key != Keys.Enter) return;
+                File.WriteAllText(Application.StartupPath + "\\scaner.akv", scaner, Encoding.UTF8);
+                nastroyka = false;
+                button25.Text = "Настройка сканера";
+                skan = "";
+                return;
+            }
+            if (scaner == "" || e.KeyPressEvent.DeviceName != scaner) return;
+            if ((key >= Keys.D0 && key <= Keys.D9) || (key >= Keys.A && key <= Keys.Z)) skan += (char)key;
+            else if (key == Keys.Enter && skan != "")
+            {
+                textBox9.Text = skan;
+                skan = "";
+                // With the focus in textBox9, its own Enter handler runs the lookup.
+                if (!textBox9.Focused) button5_Click(null, null);
             }
         }
         #endregion

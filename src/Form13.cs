@@ -1204,5 +1204,50 @@ namespace MelteDex
                 MessageBox.Show("Ценообразование не может быть пустым!");
             }
         }
+
+        public Form13()
+        {
+            InitializeComponent();
+        }
+
+        private void Form13_Load(object sender, EventArgs e)
+        {
+            putin = ((Form1)Owner).putin;
+            loadvirez();
+            loaddirka();
+            loadzakdirka();
+            loadmater();
+        }
+
+        /// <summary>
+        /// Fills listBox6 from virez.akv, numbering only the non-empty lines from 1. Each item
+        /// shows the cut-out name, the part before the first "|".
+        /// </summary>
+        private void loadvirez()
+        {
+            int f = 0;
+            string r = "";
+            try
+            {
+                using (StreamReader d = new StreamReader(putin + @"\data\skinali\virez.akv"))
+                {
+                    listBox6.BeginUpdate();
+                    listBox6.Items.Clear();
+                    while ((r = d.ReadLine()) != null)
+                    {
+                        if (r != "" && r != null)
+                        {
+                            f++;
+                            string[] mas = r.Replace("\r", "").Split('|');
+                            listBox6.Items.AddRange(new object[] { f + ". " + mas[0] });
+                        }
+                    }
+                    if (listBox6.Items.Count != 0)
+                        listBox6.SelectedIndex = 0;
+                    listBox6.EndUpdate();
+                }
+            }
+            catch { listBox6.EndUpdate(); }
+        }
     }
 }
