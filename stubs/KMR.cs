@@ -19,12 +19,19 @@ namespace KMR
             preview.Dock = DockStyle.Fill;
             preview.AutoZoom = true;
             ToolStrip bar = new ToolStrip();
-            bar.Items.Add("Печать", null, (s, e) => PrintClick?.Invoke(this, e));
+            bar.Items.Add("Печать", null, (s, e) => { Release(); PrintClick?.Invoke(this, e); });
             bar.Items.Add("◄", null, (s, e) => preview.StartPage = Math.Max(0, preview.StartPage - 1));
             bar.Items.Add("►", null, (s, e) => preview.StartPage++);
             bar.Items.Add("Закрыть", null, (s, e) => Close());
             Controls.Add(preview);
             Controls.Add(bar);
+            FormClosed += (s, e) => Release();
+        }
+
+        // Mono's preview leaves its own controller on the document: give it back the printer.
+        private void Release()
+        {
+            if (preview.Document != null) preview.Document.PrintController = new StandardPrintController();
         }
 
         public PrintDocument Document
