@@ -561,7 +561,6 @@ namespace MelteDex
                 this.komandpring = "";
                 this.numberlist = 1;
             }
-            graphics.Dispose();
         }
 
         /// <summary>

@@ -497,7 +497,6 @@ namespace MelteDex
                 pageprint = 0;
                 komandpring = "";
                 numberlist = 1;
-                graphics.Dispose();
             }
             catch (Exception ex)
             {
