@@ -29,6 +29,7 @@ namespace MelteDex
             // 
             this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Column1,
@@ -46,31 +47,31 @@ namespace MelteDex
             // 
             this.Column1.HeaderText = "Фамилия";
             this.Column1.Name = "Column1";
-            this.Column1.Width = 120;
+            this.Column1.FillWeight = 120F;
             // 
             // Column2
             // 
             this.Column2.HeaderText = "Имя";
             this.Column2.Name = "Column2";
-            this.Column2.Width = 110;
+            this.Column2.FillWeight = 110F;
             // 
             // Column3
             // 
             this.Column3.HeaderText = "Отчество";
             this.Column3.Name = "Column3";
-            this.Column3.Width = 120;
+            this.Column3.FillWeight = 120F;
             // 
             // Column4
             // 
             this.Column4.HeaderText = "Адрес";
             this.Column4.Name = "Column4";
-            this.Column4.Width = 180;
+            this.Column4.FillWeight = 180F;
             // 
             // Column5
             // 
             this.Column5.HeaderText = "Телефон";
             this.Column5.Name = "Column5";
-            this.Column5.Width = 127;
+            this.Column5.FillWeight = 127F;
             // 
             // button1
             // 

@@ -48,6 +48,20 @@ namespace MelteDex.Tests
             return null;
         }
 
+        /// <summary>
+        /// Closes the windows the test left open: Form1, the Form6 or Form19 it owns (under Mono
+        /// they outlive their owner and would trip the next one-window check) and message boxes.
+        /// </summary>
+        static void Done(Form1 form)
+        {
+            foreach (Form f in Forms())
+            {
+                if (f.Owner == form) f.Close();
+                else if (f.GetType().Name == "MessageBoxForm") f.Invoke((Action)f.Close);
+            }
+            form.Close();
+        }
+
         /// <summary>An order folder whose zakaz.akv owes the given amount (field 12).</summary>
         static void Order(Form1 form, string nomer, string owed)
         {
@@ -78,7 +92,7 @@ namespace MelteDex.Tests
             File.WriteAllText(file, "чертёж");
             try
             {
-                try { Harness.Call(form, "button38_Click"); } catch (TargetInvocationException) { } // TEMP
+                Harness.Call(form, "button38_Click");
                 Harness.Call(form, "button29_Click");
                 Harness.Get<TextBox>(form, "textBox7").Text = "2000";
                 Harness.Get<DateTimePicker>(form, "dateTimePicker1").Value = DateTime.Today.AddDays(3);
@@ -113,7 +127,7 @@ namespace MelteDex.Tests
                 Assert.Null(form.klient);
                 Assert.Equal("3A", Harness.Get<Label>(form, "label22").Text);
             }
-            finally { form.Close(); }
+            finally { Done(form); }
         }
 
         [Fact]
@@ -129,7 +143,7 @@ namespace MelteDex.Tests
                 Assert.EndsWith("|Иван|Петров", File.ReadAllText(form.putin + "\\baza\\1A\\zabran.akv"));
                 Assert.Equal("", Harness.Get<TextBox>(form, "textBox9").Text);
             }
-            finally { form.Close(); }
+            finally { Done(form); }
         }
 
         [Fact]
@@ -152,7 +166,7 @@ namespace MelteDex.Tests
                 Assert.Equal("", Harness.Get<TextBox>(form, "textBox9").Text);
                 Assert.Null(Opened("Form19"));
             }
-            finally { form.Close(); }
+            finally { Done(form); }
         }
 
         [Fact]
@@ -165,7 +179,7 @@ namespace MelteDex.Tests
                 Harness.Call(form, "button5_Click");
                 Assert.Equal("Заказа с номером 99A не существует.", Message());
             }
-            finally { form.Close(); }
+            finally { Done(form); }
         }
 
         [Fact]
@@ -179,7 +193,7 @@ namespace MelteDex.Tests
                 Harness.Call(form, "button5_Click");
                 Assert.Equal("Заказа с номером 5A поврежден!", Message());
             }
-            finally { form.Close(); }
+            finally { Done(form); }
         }
 
         [Fact]
@@ -193,7 +207,7 @@ namespace MelteDex.Tests
                 Assert.Equal(5, Harness.Get<NumericUpDown>(form, "numericUpDown3").Value);
                 Assert.Null(Opened("Form6"));
             }
-            finally { form.Close(); }
+            finally { Done(form); }
         }
 
         [Fact]
@@ -208,7 +222,7 @@ namespace MelteDex.Tests
                 Assert.Equal("Минимальная скидка: 5%", Harness.Get<Label>(form, "label49").Text);
                 Assert.Equal(Ivanov.Split('|').Take(5), Row(Opened("Form6")));
             }
-            finally { form.Close(); }
+            finally { Done(form); }
         }
 
         [Fact]
@@ -229,7 +243,7 @@ namespace MelteDex.Tests
                 form6.load("+7 900 000-00-09");
                 Assert.Equal(new[] { "", "", "", "", "+7 900 000-00-09" }, Row(form6));
             }
-            finally { form.Close(); }
+            finally { Done(form); }
         }
     }
 }
