@@ -175,6 +175,7 @@ namespace MelteDex
             this.button42 = new System.Windows.Forms.Button();
             this.button41 = new System.Windows.Forms.Button();
             this.button44 = new System.Windows.Forms.Button();
+            this.button43 = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.textBox8 = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
@@ -343,9 +344,10 @@ namespace MelteDex
             this.panel5.Controls.Add(this.button42);
             this.panel5.Controls.Add(this.button41);
             this.panel5.Controls.Add(this.button44);
+            this.panel5.Controls.Add(this.button43);
             this.panel5.Location = new System.Drawing.Point(236, 8);
             this.panel5.Name = "panel5";
-            this.panel5.Size = new System.Drawing.Size(120, 86);
+            this.panel5.Size = new System.Drawing.Size(120, 116);
             this.panel5.TabIndex = 1;
             // 
             // button42
@@ -377,6 +379,10 @@ namespace MelteDex
             this.button44.Text = "Вверх";
             this.button44.UseVisualStyleBackColor = true;
             this.button44.Click += new System.EventHandler(this.button44_Click);
+            this.button43.Location = new System.Drawing.Point(0, 90);
+            this.button43.Size = new System.Drawing.Size(120, 26);
+            this.button43.Text = "Вниз";
+            this.button43.Click += new System.EventHandler(this.button43_Click);
             // 
             // label1
             // 
@@ -1467,6 +1473,7 @@ namespace MelteDex
         private System.Windows.Forms.Button button42;
         private System.Windows.Forms.Button button41;
         private System.Windows.Forms.Button button44;
+        private System.Windows.Forms.Button button43;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox textBox8;
         private System.Windows.Forms.Label label2;

@@ -1249,5 +1249,25 @@ namespace MelteDex
             }
             catch { listBox6.EndUpdate(); }
         }
+
+        /// <summary>
+        /// Moves the selected cut-out entry one place down, as button50 does for the holes.
+        /// </summary>
+        private void button43_Click(object sender, EventArgs e)
+        {
+            int qw = listBox6.SelectedIndex;
+            if (qw == -1 || qw == listBox6.Items.Count - 1) return;
+            try
+            {
+                List<string> lines = new List<string>(File.ReadAllLines(putin + @"\data\skinali\virez.akv", Encoding.UTF8));
+                string one = lines[qw];
+                lines[qw] = lines[qw + 1];
+                lines[qw + 1] = one;
+                File.WriteAllLines(putin + @"\data\skinali\virez.akv", lines, Encoding.UTF8);
+                loadvirez();
+            }
+            catch { }
+            listBox6.SelectedIndex = qw + 1;
+        }
     }
 }

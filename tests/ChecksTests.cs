@@ -31,7 +31,8 @@ namespace MelteDex.Tests
             Assert.Equal("Настройка сканера", Harness.Get<Button>(form, "button25").Text);
             Assert.False(Harness.Get<bool>(form, "nastroyka"));
 
-            Type(form, Keys.D1, Keys.A, Keys.Enter);
+            var messages = Harness.Messages(() => Type(form, Keys.D1, Keys.A, Keys.Enter), 2000);
+            Assert.Equal(new[] { "Заказ помечан выданным,\r\nдоплата не требуется!" }, messages);
             Assert.True(File.Exists(Path.Combine(putin, "baza", "1A", "zabran.akv")));
             Assert.Equal("", Harness.Get<TextBox>(form, "textBox9").Text);
             form.Close();
@@ -65,6 +66,7 @@ namespace MelteDex.Tests
             Harness.Call(form, "timer2_Tick");
             Assert.True(tray.Visible);
             Assert.Contains("dirka.akv", tray.BalloonTipText);
+            Harness.Call(form, "timer3_Tick");
             form.Close();
         }
     }
