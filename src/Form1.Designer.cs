@@ -800,6 +800,7 @@ namespace MelteDex
             this.textBox11.Location = new System.Drawing.Point(352, 74);
             this.textBox11.Name = "textBox11";
             this.textBox11.Size = new System.Drawing.Size(40, 20);
+            this.textBox11.TextChanged += new System.EventHandler(this.textBox10_TextChanged);
 
             this.button33.Location = new System.Drawing.Point(400, 72);
             this.button33.Name = "button33";

@@ -15,7 +15,7 @@ namespace MelteDex
         /// </summary>
         private void button44_Click(object sender, EventArgs e)
         {
-            if (listBox6.SelectedIndex != 0)
+            if (listBox6.SelectedIndex > 0)
             {
                 int i = 0;
                 string r = "";
@@ -281,7 +281,7 @@ namespace MelteDex
         /// </summary>
         private void button50_Click(object sender, EventArgs e)
         {
-            if (listBox7.SelectedIndex != listBox7.Items.Count - 1)
+            if (listBox7.SelectedIndex != -1 && listBox7.SelectedIndex != listBox7.Items.Count - 1)
             {
                 int i = 0;
                 string r = "";
@@ -335,7 +335,7 @@ namespace MelteDex
         /// </summary>
         private void button51_Click(object sender, EventArgs e)
         {
-            if (listBox7.SelectedIndex != 0)
+            if (listBox7.SelectedIndex > 0)
             {
                 int i = 0;
                 string r = "";
@@ -639,7 +639,7 @@ namespace MelteDex
         /// </summary>
         private void button61_Click(object sender, EventArgs e)
         {
-            if (listBox8.SelectedIndex != listBox8.Items.Count - 1)
+            if (listBox8.SelectedIndex != -1 && listBox8.SelectedIndex != listBox8.Items.Count - 1)
             {
                 int i = 0;
                 string r = "";
@@ -692,7 +692,7 @@ namespace MelteDex
         /// </summary>
         private void button62_Click(object sender, EventArgs e)
         {
-            if (listBox8.SelectedIndex != 0)
+            if (listBox8.SelectedIndex > 0)
             {
                 int i = 0;
                 string r = "";
@@ -1002,7 +1002,7 @@ namespace MelteDex
         /// </summary>
         private void button70_Click(object sender, EventArgs e)
         {
-            if (listBox9.SelectedIndex != listBox9.Items.Count - 1)
+            if (listBox9.SelectedIndex != -1 && listBox9.SelectedIndex != listBox9.Items.Count - 1)
             {
                 int i = 0;
                 string r = "";
@@ -1054,7 +1054,7 @@ namespace MelteDex
         /// </summary>
         private void button71_Click(object sender, EventArgs e)
         {
-            if (listBox9.SelectedIndex != 0)
+            if (listBox9.SelectedIndex > 0)
             {
                 int i = 0;
                 string r = "";

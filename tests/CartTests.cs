@@ -68,7 +68,6 @@ namespace MelteDex.Tests
             Harness.Get<TextBox>(form, "textBox10").Text = "50";
             Assert.Equal("2492 руб.", Text(form, "label10"));
             Harness.Get<TextBox>(form, "textBox11").Text = "2";
-            Harness.Call(form, "obchechiy_schet");
             Assert.Equal("2642 руб.", Text(form, "label10"));
             Assert.Equal("1842 руб.", Text(form, "label19"));
             form.Close();

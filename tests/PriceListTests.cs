@@ -140,6 +140,14 @@ namespace MelteDex.Tests
             Harness.Call(ed, "button41_Click");
             Assert.Equal(new[] { "Окно|175", "Вырез под смеситель|300" }, Lines("virez"));
             Assert.Equal(0, list.SelectedIndex);
+
+            // With the first entry deleted nothing is selected: "Вверх" and "Вниз" leave all as it is.
+            Harness.Call(ed, "button41_Click");
+            Assert.Equal(-1, list.SelectedIndex);
+            Harness.Call(ed, "button44_Click");
+            Harness.Call(ed, "button43_Click");
+            Assert.Equal(new[] { "Вырез под смеситель|300" }, Lines("virez"));
+            Assert.Equal(new[] { "1. Вырез под смеситель" }, list.Items.Cast<string>());
         }
 
         /// <summary>
@@ -184,6 +192,11 @@ namespace MelteDex.Tests
             list.SelectedIndex = 0;
             Harness.Call(ed, buttons[6]);
             Assert.Equal(shipped, Lines(file));
+            Assert.Equal(-1, list.SelectedIndex);
+            Harness.Call(ed, buttons[4]);
+            Harness.Call(ed, buttons[5]);
+            Assert.Equal(shipped, Lines(file));
+            Assert.Equal(2, list.Items.Count);
         }
 
         [Fact]
@@ -239,6 +252,14 @@ namespace MelteDex.Tests
             Harness.Call(ed, "button68_Click");
             Assert.Equal(shipped, Lines("material"));
             Assert.Equal(1, list.SelectedIndex);
+
+            list.SelectedIndex = 0;
+            Harness.Call(ed, "button68_Click");
+            Assert.Equal(-1, list.SelectedIndex);
+            Harness.Call(ed, "button71_Click");
+            Harness.Call(ed, "button70_Click");
+            Assert.Equal(new[] { shipped[1] }, Lines("material"));
+            Assert.Equal(new[] { "1. Оптивайт" }, list.Items.Cast<string>());
         }
 
         [Fact]
