@@ -206,6 +206,10 @@ namespace MelteDex.Tests
                 Assert.Equal("Минимальная скидка: 5%", Harness.Get<Label>(form, "label49").Text);
                 Assert.Equal(5, Harness.Get<NumericUpDown>(form, "numericUpDown3").Value);
                 Assert.Null(Opened("Form6"));
+                // No card has been linked yet, so there is no link file at all.
+                File.Delete(form.putin + "\\karta-users.akv");
+                Harness.Get<TextBox>(form, "textBox8").Text = "3000000000002";
+                Assert.Equal("Минимальная скидка: 3%", Harness.Get<Label>(form, "label49").Text);
             }
             finally { Done(form); }
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -51,6 +52,16 @@ namespace MelteDex.Tests
                 Assert.Equal(1, Harness.Get<int>(form, "numberlist"));
                 Assert.Equal(0, Harness.Get<int>(form, "pageprint"));
             }
+            // A processing entry without "-" on the second page ends the job there; the next job
+            // still starts at the header on sheet 1.
+            DataGridView panels = Harness.Get<DataGridView>(form, "dataGridView1");
+            foreach (string document in new[] { "printDocument1", "printDocument2" })
+            {
+                panels[5, 7].Value = "Полировка;";
+                Harness.Messages(() => { try { Pages(form, document); } catch (IndexOutOfRangeException) { } });
+                panels[5, 7].Value = panels[5, 0].Value;
+                Assert.Equal(2, Pages(form, document));
+            }
             form.Close();
         }
 
@@ -62,6 +73,35 @@ namespace MelteDex.Tests
             Harness.Get<TextBox>(form, "textBox3").Text = "3";
             Harness.Get<TextBox>(form, "textBox10").Text = "50";
             Assert.Equal(1, Pages(form, "printDocument3"));
+            form.Close();
+        }
+
+        [Fact]
+        public void PreviewSplitsThePaymentAsSavingDoes()
+        {
+            Form1 form = TestOrder();
+            Harness.Call(form, "button29_Click");
+            Harness.Get<TextBox>(form, "textBox7").Text = "2000";
+            Harness.Get<DateTimePicker>(form, "dateTimePicker1").Value = DateTime.Today.AddDays(3);
+            form.textBox1.Text = "500";
+            // The amount paid that each preview shows, as they open one after another.
+            var paid = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    if (f is KMR.PrintPreviewDialog preview && f.Visible)
+                    {
+                        string document = new[] { "printDocument1", "printDocument2", "printDocument3" }.First(d => Harness.Get<PrintDocument>(form, d) == preview.Document);
+                        paid.Add(document + " " + Harness.Get<double>(form, "tmpprice"));
+                        f.Close();
+                    }
+            };
+            timer.Start();
+            Harness.Call(form, "button4_Click");
+            timer.Stop();
+            // Saving puts the delivery with the first order: 1A gets all 2000, 2A none.
+            Assert.Equal(new[] { "printDocument1 1842", "printDocument2 1842", "printDocument1 0", "printDocument2 0", "printDocument3 158" }, paid);
             form.Close();
         }
 
