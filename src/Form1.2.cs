@@ -456,7 +456,7 @@ namespace MelteDex
                 }
                 else
                 {
-                    if (this.label37.Text == "Другое")
+                    if (this.label37.Text == "Другое" && this.komandpring == "")
                     {
                         num = 30;
                         graphics.DrawString(string.Concat(new string[]

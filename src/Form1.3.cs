@@ -397,7 +397,7 @@ namespace MelteDex
                         }
                     }
                     #endregion
-                    else if (label37.Text == "Другое")
+                    else if (label37.Text == "Другое" && komandpring == "")
                     {
                         x = 30;
                         graphics.DrawString("Товар/Услуга: " + textBox4.Text + " цена за шт.: " + textBox6.Text + " руб.", font2, Brushes.Black, x, y);
@@ -537,11 +537,11 @@ namespace MelteDex
             }
             else
             {
+                string oldprintname = printDocument2.PrinterSettings.PrinterName;
                 try
                 {
                     StreamReader sr = new StreamReader(Application.StartupPath + "\\printpdf.akv");
                     string printpdfname = sr.ReadToEnd(); sr.Close();
-                    string oldprintname = printDocument2.PrinterSettings.PrinterName;
                     printDocument2.PrinterSettings.PrinterName = printpdfname;
                     // PDF copies print with no paid amount and no barcode, because "-" skips
                     // barcode creation.
@@ -554,11 +554,13 @@ namespace MelteDex
                         listBox5.SelectedIndex = i;
                         printDocument2.Print();
                     }
-                    // The previous printer is put back only after every entry has printed.
+                    // The previous printer is put back after every entry has printed, and also
+                    // when a print fails.
                     printDocument2.PrinterSettings.PrinterName = oldprintname;
                 }
                 catch (Exception ex)
                 {
+                    printDocument2.PrinterSettings.PrinterName = oldprintname;
                     MessageBox.Show(ex.Message);
                     MessageBox.Show("Печать на pdf принтер не удалась!\r\nВозможно данного принтера не существует!\r\nДля вызова первоначальной настройки необходимо удалить файл printpdf.akv из директории программы!");
                 }
@@ -679,11 +681,11 @@ namespace MelteDex
                     }
                     else
                     {
-                        new Thread(() => { MessageBox.Show($"Заказа с номером {textBox9.Text} поврежден!"); }).Start();
+                        new Thread(m => { MessageBox.Show((string)m); }).Start($"Заказа с номером {textBox9.Text} поврежден!");
                     }
                 else
                 {
-                    new Thread(() => { MessageBox.Show($"Заказа с номером {textBox9.Text} не существует."); }).Start();
+                    new Thread(m => { MessageBox.Show((string)m); }).Start($"Заказа с номером {textBox9.Text} не существует.");
                 }
             }
         }
