@@ -119,8 +119,9 @@ namespace MelteDex
                         loadmater();
                     }
                 }
-                catch
+                catch (System.Exception ex)
                 {
+                    System.Windows.Forms.MessageBox.Show(ex.Message);
                 }
                 vs = 0; listBox9.SelectedIndex = i; r = null; ws = null;
             }

@@ -228,7 +228,7 @@ namespace MelteDex
                         loadvirez();
                     }
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
                 // Restores the selection that was held during editing. loadvirez has reset it to
                 // 0.
                 i = 0; listBox6.SelectedIndex = tes; r = null; fin = null;
@@ -588,7 +588,7 @@ namespace MelteDex
                         loaddirka();
                     }
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
                 // Restores the selection held during editing, after the reload reset it to 0.
                 i = 0; listBox7.SelectedIndex = tes; r = null; fin = null;
             }
@@ -951,7 +951,7 @@ namespace MelteDex
                         loadzakdirka();
                     }
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
                 // Restores the selection held during editing, after the reload reset it to 0.
                 i = 0; listBox8.SelectedIndex = tes; r = null; fin = null;
             }
