@@ -502,6 +502,11 @@ namespace MelteDex
             {
                 MessageBox.Show(ex.Message);
             }
+            finally
+            {
+                // Each page builds its own barcode; it is freed however the page ends.
+                tmpbarcode?.Dispose();
+            }
         }
         #endregion
 
