@@ -15,24 +15,23 @@ namespace MelteDex
         /// </summary>
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
-            System.Drawing.Image image;
-            image = null;
+            Image image = null;
             try
             {
                 // If the barcode cannot be built, the error is shown and the sheet still prints
                 // without a barcode; image stays null and is checked before drawing.
                 image = GenCode128.Code128Rendering.MakeBarcodeImage(this.tmpnom, 2, true);
             }
-            catch (System.Exception ex)
+            catch (Exception ex)
             {
                 MessageBox.Show(this, ex.Message, this.Text);
             }
-            System.Drawing.Graphics graphics = e.Graphics;
+            Graphics graphics = e.Graphics;
             string text = "";
-            int num = 30;
-            System.Drawing.Font font = new System.Drawing.Font("Arial", 12f);
-            System.Drawing.Font font2 = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold);
-            int num2 = 20;
+            int x = 30;
+            Font font = new Font("Arial", 12f);
+            Font font2 = new Font("Arial", 12f, FontStyle.Bold);
+            int y = 20;
             // When checkBox3 is unchecked nothing is drawn and HasMorePages stays false, so the
             // job is a single blank page.
             if (this.checkBox3.Checked)
@@ -42,44 +41,21 @@ namespace MelteDex
                 // resumed.
                 if (this.komandpring == "")
                 {
-                    graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Black), new System.Drawing.Rectangle(num, num2, 720, 35));
+                    graphics.DrawRectangle(new Pen(Color.Black), new Rectangle(x, y, 720, 35));
                     text = "";
                     if (this.checkBox1.Checked)
                     {
-                        text = string.Concat(new string[]
-                        {
-                            text,
-                            "СРОЧНЫЙ заказ №",
-                            this.tmpnom,
-                            "\r\nот ",
-                            DateTime.Now.ToString()
-                        });
+                        text += "СРОЧНЫЙ заказ №" + this.tmpnom + "\r\nот " + DateTime.Now.ToString();
                     }
                     else
                     {
-                        text = string.Concat(new string[]
-                        {
-                            text,
-                            "Заказ №",
-                            this.tmpnom,
-                            "\r\nот ",
-                            DateTime.Now.ToString()
-                        });
+                        text += "Заказ №" + this.tmpnom + "\r\nот " + DateTime.Now.ToString();
                     }
-                    graphics.DrawString(text, font, System.Drawing.Brushes.Black, (float)num, (float)num2);
-                    graphics.DrawString("Дата готовности: ", font2, System.Drawing.Brushes.Black, 240f, (float)num2);
-                    graphics.DrawString(this.dateTimePicker1.Text, font, System.Drawing.Brushes.Black, 240f, (float)(num2 + 18));
-                    double num3 = Convert.ToDouble(this.label19.Text.Replace(" руб.", ""));
-                    text = string.Concat(new string[]
-                    {
-                        "Менеджер: ",
-                        this.label31.Text,
-                        "\r\nСумма заказа: ",
-                        ((int)num3).ToString(),
-                        " руб.       Оплачено: ",
-                        ((int)this.tmpprice).ToString(),
-                        " руб."
-                    });
+                    graphics.DrawString(text, font, Brushes.Black, x, y);
+                    graphics.DrawString("Дата готовности: ", font2, Brushes.Black, 240f, y);
+                    graphics.DrawString(this.dateTimePicker1.Text, font, Brushes.Black, 240f, y + 18);
+                    double sumcount = Convert.ToDouble(this.label19.Text.Replace(" руб.", ""));
+                    text = "Менеджер: " + this.label31.Text + "\r\nСумма заказа: " + ((int)sumcount).ToString() + " руб.       Оплачено: " + ((int)this.tmpprice).ToString() + " руб.";
                     // The payment method is appended only when something has been paid. The radio
                     // buttons are tested in order and the first checked one wins; if none is
                     // checked, no suffix is added.
@@ -113,56 +89,45 @@ namespace MelteDex
                     }
                     // Only the total is truncated to an integer; tmpprice is subtracted as a
                     // double. For example, a total of 1500.75 and 1000 paid print "Остаток:500".
-                    text = text + "       Остаток:" + ((int)num3 - this.tmpprice).ToString() + " руб.";
-                    graphics.DrawString(text, font, System.Drawing.Brushes.Black, (float)num, (float)(num2 + 40));
+                    text = text + "       Остаток:" + ((int)sumcount - this.tmpprice).ToString() + " руб.";
+                    graphics.DrawString(text, font, Brushes.Black, x, y + 40);
                     if (this.klient != null && this.klient.Cells[4].Value.ToString() != "")
                     {
                         text = this.klient.Cells[4].Value.ToString();
                         // Cell 4 of the customer row is printed at the top right of the header,
                         // beside the order number.
-                        graphics.DrawString(text, font, System.Drawing.Brushes.Black, 420f, (float)num2);
+                        graphics.DrawString(text, font, Brushes.Black, 420f, y);
                     }
-                    // num2 is moved past the three header lines here, so the customer name below
+                    // y is moved past the three header lines here, so the customer name below
                     // is placed relative to the new value.
-                    num2 += 52;
+                    y += 52;
                     if (this.klient != null && this.klient.Cells[0].Value.ToString() != "" && this.klient != null && this.klient.Cells[1].Value.ToString() != "" && this.klient != null && this.klient.Cells[2].Value.ToString() != "")
                     {
                         // Each of the three name parts keeps its first letter and lowercases the
                         // rest, so "ИВАНОВ" becomes "Иванов". All three cells must be non-empty
                         // for Substring(0, 1) to succeed.
-                        text = string.Concat(new string[]
-                        {
-                            this.klient.Cells[0].Value.ToString().Substring(0, 1),
-                            this.klient.Cells[0].Value.ToString().ToLower().Substring(1),
-                            " ",
-                            this.klient.Cells[1].Value.ToString().Substring(0, 1),
-                            this.klient.Cells[1].Value.ToString().ToLower().Substring(1),
-                            " ",
-                            this.klient.Cells[2].Value.ToString().Substring(0, 1),
-                            this.klient.Cells[2].Value.ToString().ToLower().Substring(1)
-                        });
-                        // num2 was already advanced by 52, so num2 - 36 puts the name 16 units
+                        text = this.klient.Cells[0].Value.ToString().Substring(0, 1) + this.klient.Cells[0].Value.ToString().ToLower().Substring(1) + " " + this.klient.Cells[1].Value.ToString().Substring(0, 1) + this.klient.Cells[1].Value.ToString().ToLower().Substring(1) + " " + this.klient.Cells[2].Value.ToString().Substring(0, 1) + this.klient.Cells[2].Value.ToString().ToLower().Substring(1);
+                        // y was already advanced by 52, so y - 36 puts the name 16 units
                         // below the top of the header (20 + 52 - 36 = 36), under the cell 4 text.
-                        graphics.DrawString(text, font, System.Drawing.Brushes.Black, 420f, (float)(num2 - 36));
+                        graphics.DrawString(text, font, Brushes.Black, 420f, y - 36);
                     }
-                    num2 += 24;
+                    y += 24;
                     if (this.richTextBox2.Text != "")
                     {
-                        graphics.DrawString("ПРИМЕЧАНИЕ: ", font2, System.Drawing.Brushes.Black, (float)num, (float)num2);
+                        graphics.DrawString("ПРИМЕЧАНИЕ: ", font2, Brushes.Black, x, y);
                         // The leading spaces leave room for the bold label drawn on the same first
                         // line. Line breaks become spaces so the note wraps only by width.
                         string s = "                            " + this.richTextBox2.Text.Replace("\r", "").Replace("\n", " ");
                         int width = 755;
-                        System.Drawing.SizeF sizeF = default(System.Drawing.SizeF);
-                        sizeF = e.Graphics.MeasureString(s, font2, width);
-                        System.Drawing.Rectangle layoutRectangle = new System.Drawing.Rectangle(num, num2, 755, (int)sizeF.Height);
-                        graphics.DrawString(s, font, System.Drawing.Brushes.Black, layoutRectangle);
-                        num2 += (int)sizeF.Height;
+                        SizeF sizeF = e.Graphics.MeasureString(s, font2, width);
+                        Rectangle layoutRectangle = new Rectangle(x, y, width, (int)sizeF.Height);
+                        graphics.DrawString(s, font, Brushes.Black, layoutRectangle);
+                        y += (int)sizeF.Height;
                     }
                     else
                     {
                         // Without a note, only a small gap separates the header from what follows.
-                        num2 += 7;
+                        y += 7;
                     }
                 }
                 // label37 selects the layout. "Скинали" prints the panel list and the extra goods
@@ -178,7 +143,7 @@ namespace MelteDex
                             {
                                 // The first panel is pulled up by 22 to close the gap after the
                                 // header. This applies only on the first page.
-                                num2 -= 22;
+                                y -= 22;
                             }
                             int i = 0;
                             if (this.komandpring == "skin")
@@ -189,207 +154,172 @@ namespace MelteDex
                             }
                             while (i < this.dataGridView1.Rows.Count)
                             {
-                                num = 30;
-                                num2 += 16;
+                                x = 30;
+                                y += 16;
                                 // This is the panel height, estimated before drawing, and it must
                                 // stay in step with the drawing code below. The fixed lines take
                                 // 16+16+16+16+22 = 86. With no decoration, two processing entries
                                 // and three holes the estimate is 86 + 32 + (-22 + 66 + 16) = 178.
-                                int num4 = 86;
+                                int predH = 86;
                                 if (this.dataGridView1[8, i].Value.ToString() != "")
                                 {
-                                    string s2 = "Виды декорирования:   " + this.dataGridView1[8, i].Value.ToString();
-                                    int width2 = 755;
-                                    System.Drawing.SizeF sizeF2 = default(System.Drawing.SizeF);
-                                    sizeF2 = e.Graphics.MeasureString(s2, font, width2);
-                                    num4 += (int)sizeF2.Height;
+                                    string s = "Виды декорирования:   " + this.dataGridView1[8, i].Value.ToString();
+                                    int width = 755;
+                                    SizeF sizeF = e.Graphics.MeasureString(s, font, width);
+                                    predH += (int)sizeF.Height;
                                 }
                                 if (this.dataGridView1[5, i].Value.ToString() != "")
                                 {
                                     // Processing entries are separated by ';'. Empty pieces, such
                                     // as one after a trailing ';', take no line.
-                                    string[] array = this.dataGridView1[5, i].Value.ToString().Split(new char[]
+                                    foreach (string obrabotka in this.dataGridView1[5, i].Value.ToString().Split(';'))
                                     {
-                                        ';'
-                                    });
-                                    string[] array2 = array;
-                                    for (int j = 0; j < array2.Length; j++)
-                                    {
-                                        string text2 = array2[j];
-                                        if (text2 != "")
+                                        if (obrabotka != "")
                                         {
-                                            num4 += 16;
+                                            predH += 16;
                                         }
                                     }
                                 }
-                                string text3 = "";
+                                string dirki = "";
                                 // Column 10 is the only column tested for null; every other cell
                                 // read here is expected to hold a value.
                                 if (this.dataGridView1[10, i].Value != null && this.dataGridView1[10, i].Value.ToString() != "")
                                 {
-                                    text3 = this.dataGridView1[10, i].Value.ToString();
+                                    dirki = this.dataGridView1[10, i].Value.ToString();
                                 }
-                                if (text3 != "" && text3 != null)
+                                if (dirki != "" && dirki != null)
                                 {
                                     // The holes block replaces the 22 left after the tempering
                                     // line with 22 per hole plus 16 after the last one, matching
-                                    // the drawing at 291-322.
-                                    num4 -= 22;
-                                    string[] array3 = text3.Split(new char[]
+                                    // the drawing of the holes below.
+                                    predH -= 22;
+                                    foreach (string dirka in dirki.Split('`'))
                                     {
-                                        '`'
-                                    });
-                                    string[] array4 = array3;
-                                    for (int j = 0; j < array4.Length; j++)
-                                    {
-                                        string text4 = array4[j];
-                                        if (text4 != "")
+                                        if (dirka != "")
                                         {
-                                            num4 += 22;
+                                            predH += 22;
                                         }
                                     }
-                                    num4 += 16;
+                                    predH += 16;
                                 }
                                 // If the whole panel does not fit, it is moved to the next page in
                                 // one piece. The page number is drawn below the current position
                                 // and the loop resumes at panel i.
-                                if (num2 + num4 > e.MarginBounds.Bottom)
+                                if (y + predH > e.MarginBounds.Bottom)
                                 {
-                                    graphics.DrawString(this.tmpnom + " лист № " + this.numberlist.ToString(), font, System.Drawing.Brushes.Black, 330f, (float)(num2 + 15));
+                                    graphics.DrawString(this.tmpnom + " лист № " + this.numberlist.ToString(), font, Brushes.Black, 330f, y + 15);
                                     this.numberlist++;
                                     e.HasMorePages = true;
                                     this.pageprint = i;
                                     this.komandpring = "skin";
                                     return;
                                 }
-                                graphics.DrawString("№ ", font2, System.Drawing.Brushes.Black, (float)num, (float)num2);
-                                graphics.DrawString(this.dataGridView1[0, i].Value.ToString(), font, System.Drawing.Brushes.Black, (float)(num + 20), (float)num2);
-                                num2 += 16;
-                                graphics.DrawString("Материал: ", font2, System.Drawing.Brushes.Black, (float)num, (float)num2);
-                                graphics.DrawString(this.dataGridView1[3, i].Value.ToString(), font, System.Drawing.Brushes.Black, (float)(num + 100), (float)num2);
-                                num += 450;
-                                graphics.DrawString("Толщина стекла: ", font2, System.Drawing.Brushes.Black, (float)num, (float)num2);
-                                graphics.DrawString(this.dataGridView1[4, i].Value.ToString(), font, System.Drawing.Brushes.Black, (float)(num + 150), (float)num2);
-                                num2 += 16;
-                                num = 30;
+                                graphics.DrawString("№ ", font2, Brushes.Black, x, y);
+                                graphics.DrawString(this.dataGridView1[0, i].Value.ToString(), font, Brushes.Black, x + 20, y);
+                                y += 16;
+                                graphics.DrawString("Материал: ", font2, Brushes.Black, x, y);
+                                graphics.DrawString(this.dataGridView1[3, i].Value.ToString(), font, Brushes.Black, x + 100, y);
+                                x += 450;
+                                graphics.DrawString("Толщина стекла: ", font2, Brushes.Black, x, y);
+                                graphics.DrawString(this.dataGridView1[4, i].Value.ToString(), font, Brushes.Black, x + 150, y);
+                                y += 16;
+                                x = 30;
                                 if (this.dataGridView1[8, i].Value.ToString() != "")
                                 {
-                                    num = 30;
-                                    string s3 = "Виды декорирования:   " + this.dataGridView1[8, i].Value.ToString();
-                                    int width3 = 755;
-                                    System.Drawing.SizeF sizeF3 = default(System.Drawing.SizeF);
-                                    sizeF3 = e.Graphics.MeasureString(s3, font, width3);
-                                    System.Drawing.Rectangle layoutRectangle2 = new System.Drawing.Rectangle(num, num2, 755, (int)sizeF3.Height);
-                                    graphics.DrawString("Виды декорирования: ", font2, System.Drawing.Brushes.Black, (float)num, (float)num2);
+                                    x = 30;
+                                    string s = "Виды декорирования:   " + this.dataGridView1[8, i].Value.ToString();
+                                    int width = 755;
+                                    SizeF sizeF = e.Graphics.MeasureString(s, font, width);
+                                    Rectangle layoutRectangle = new Rectangle(x, y, width, (int)sizeF.Height);
+                                    graphics.DrawString("Виды декорирования: ", font2, Brushes.Black, x, y);
                                     // The label is swapped for spaces so the bold label drawn just
                                     // above occupies the start of the first line. The height was
                                     // measured with the label text, which is the same length.
-                                    graphics.DrawString(s3.Replace("Виды декорирования:   ", "                                         "), font, System.Drawing.Brushes.Black, layoutRectangle2);
-                                    num2 += (int)sizeF3.Height;
+                                    graphics.DrawString(s.Replace("Виды декорирования:   ", "                                         "), font, Brushes.Black, layoutRectangle);
+                                    y += (int)sizeF.Height;
                                 }
-                                num = 30;
-                                graphics.DrawString("В ", font2, System.Drawing.Brushes.Black, (float)num, (float)num2);
-                                graphics.DrawString(this.dataGridView1[1, i].Value.ToString(), font, System.Drawing.Brushes.Black, (float)(num + 20), (float)num2);
-                                num += 60;
-                                graphics.DrawString("Ш ", font2, System.Drawing.Brushes.Black, (float)num, (float)num2);
-                                graphics.DrawString(this.dataGridView1[2, i].Value.ToString(), font, System.Drawing.Brushes.Black, (float)(num + 20), (float)num2);
-                                num2 += 16;
-                                num = 30;
-                                graphics.DrawString("Форма: ", font2, System.Drawing.Brushes.Black, (float)num, (float)num2);
-                                graphics.DrawString(this.dataGridView1[6, i].Value.ToString(), font, System.Drawing.Brushes.Black, (float)(num + 70), (float)num2);
-                                num2 += 16;
-                                num = 30;
+                                x = 30;
+                                graphics.DrawString("В ", font2, Brushes.Black, x, y);
+                                graphics.DrawString(this.dataGridView1[1, i].Value.ToString(), font, Brushes.Black, x + 20, y);
+                                x += 60;
+                                graphics.DrawString("Ш ", font2, Brushes.Black, x, y);
+                                graphics.DrawString(this.dataGridView1[2, i].Value.ToString(), font, Brushes.Black, x + 20, y);
+                                y += 16;
+                                x = 30;
+                                graphics.DrawString("Форма: ", font2, Brushes.Black, x, y);
+                                graphics.DrawString(this.dataGridView1[6, i].Value.ToString(), font, Brushes.Black, x + 70, y);
+                                y += 16;
+                                x = 30;
                                 if (this.dataGridView1[5, i].Value.ToString() != "")
                                 {
-                                    string[] array6 = this.dataGridView1[5, i].Value.ToString().Split(new char[]
+                                    foreach (string obrabotka in this.dataGridView1[5, i].Value.ToString().Split(';'))
                                     {
-                                        ';'
-                                    });
-                                    string[] array7 = array6;
-                                    for (int j = 0; j < array7.Length; j++)
-                                    {
-                                        string text5 = array7[j];
-                                        if (text5 != "")
+                                        if (obrabotka != "")
                                         {
-                                            num = 30;
-                                            graphics.DrawString("Вид обработки: ", font2, System.Drawing.Brushes.Black, (float)num, (float)num2);
+                                            x = 30;
+                                            graphics.DrawString("Вид обработки: ", font2, Brushes.Black, x, y);
                                             // Each processing entry is "name-value". An entry
                                             // without '-' makes [1] throw, and any text after a
                                             // second '-' is not printed.
-                                            graphics.DrawString(text5.Split(new char[]
-                                            {
-                                                '-'
-                                            })[0], font, System.Drawing.Brushes.Black, (float)(num + 145), (float)num2);
-                                            num += 450;
-                                            graphics.DrawString(text5.Split(new char[]
-                                            {
-                                                '-'
-                                            })[1], font, System.Drawing.Brushes.Black, (float)num, (float)num2);
-                                            num2 += 16;
+                                            graphics.DrawString(obrabotka.Split('-')[0], font, Brushes.Black, x + 145, y);
+                                            x += 450;
+                                            graphics.DrawString(obrabotka.Split('-')[1], font, Brushes.Black, x, y);
+                                            y += 16;
                                         }
                                     }
                                 }
-                                num = 30;
-                                graphics.DrawString("Закалка: ", font2, System.Drawing.Brushes.Black, (float)num, (float)num2);
-                                graphics.DrawString(this.dataGridView1[7, i].Value.ToString(), font, System.Drawing.Brushes.Black, (float)(num + 80), (float)num2);
-                                num2 += 22;
-                                num = 30;
-                                text3 = "";
+                                x = 30;
+                                graphics.DrawString("Закалка: ", font2, Brushes.Black, x, y);
+                                graphics.DrawString(this.dataGridView1[7, i].Value.ToString(), font, Brushes.Black, x + 80, y);
+                                y += 22;
+                                x = 30;
+                                dirki = "";
                                 if (this.dataGridView1[10, i].Value != null && this.dataGridView1[10, i].Value.ToString() != "")
                                 {
-                                    text3 = this.dataGridView1[10, i].Value.ToString();
+                                    dirki = this.dataGridView1[10, i].Value.ToString();
                                 }
-                                if (text3 != "" && text3 != null)
+                                if (dirki != "" && dirki != null)
                                 {
-                                    num2 -= 22;
-                                    string[] array8 = text3.Split(new char[]
+                                    y -= 22;
+                                    foreach (string dirka in dirki.Split('`'))
                                     {
-                                        '`'
-                                    });
-                                    string[] array9 = array8;
-                                    for (int j = 0; j < array9.Length; j++)
-                                    {
-                                        string text6 = array9[j];
-                                        if (text6 != "")
+                                        if (dirka != "")
                                         {
                                             // Each hole entry, separated by '`', needs at least
                                             // four '@' fields: number, description, diameter and
                                             // quantity. The cells are 125+295+150+150 = 720 wide,
                                             // the same width as the header box.
-                                            string[] array10 = text6.Split(new char[]
-                                            {
-                                                '@'
-                                            });
-                                            num = 30;
-                                            num2 += 22;
-                                            graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Black), new System.Drawing.Rectangle(num, num2, 125, 22));
-                                            graphics.DrawString("№ " + array10[0], font, System.Drawing.Brushes.Black, (float)(num + 2), (float)num2);
-                                            num += 125;
-                                            graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Black), new System.Drawing.Rectangle(num, num2, 295, 22));
-                                            graphics.DrawString(array10[1], font, System.Drawing.Brushes.Black, (float)(num + 2), (float)num2);
-                                            num += 295;
-                                            graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Black), new System.Drawing.Rectangle(num, num2, 150, 22));
-                                            graphics.DrawString("Диаметр " + array10[2], font, System.Drawing.Brushes.Black, (float)(num + 2), (float)num2);
-                                            num += 150;
-                                            graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Black), new System.Drawing.Rectangle(num, num2, 150, 22));
-                                            graphics.DrawString("Количество " + array10[3], font, System.Drawing.Brushes.Black, (float)(num + 2), (float)num2);
-                                            num += 150;
+                                            string[] pole = dirka.Split('@');
+                                            x = 30;
+                                            y += 22;
+                                            graphics.DrawRectangle(new Pen(Color.Black), new Rectangle(x, y, 125, 22));
+                                            graphics.DrawString("№ " + pole[0], font, Brushes.Black, x + 2, y);
+                                            x += 125;
+                                            graphics.DrawRectangle(new Pen(Color.Black), new Rectangle(x, y, 295, 22));
+                                            graphics.DrawString(pole[1], font, Brushes.Black, x + 2, y);
+                                            x += 295;
+                                            graphics.DrawRectangle(new Pen(Color.Black), new Rectangle(x, y, 150, 22));
+                                            graphics.DrawString("Диаметр " + pole[2], font, Brushes.Black, x + 2, y);
+                                            x += 150;
+                                            graphics.DrawRectangle(new Pen(Color.Black), new Rectangle(x, y, 150, 22));
+                                            graphics.DrawString("Количество " + pole[3], font, Brushes.Black, x + 2, y);
+                                            x += 150;
                                         }
                                     }
-                                    num2 += 16;
+                                    y += 16;
                                 }
                                 i++;
                             }
                             // All panels are printed, so the resume state is cleared before moving
                             // on to the next section.
                             this.komandpring = "";
-                            num = 30;
-                            num2 += 16;
+                            x = 30;
+                            y += 16;
                             if (this.dataGridView3.Rows.Count != 0)
                             {
                                 // An extra gap is left before the extra goods table, but only when
                                 // there is one.
-                                num2 += 30;
+                                y += 30;
                             }
                         }
                     }
@@ -401,13 +331,13 @@ namespace MelteDex
                     }
                     if (this.komandpring == "doptov" && this.dataGridView3.Rows.Count != 0)
                     {
-                        num = 30;
+                        x = 30;
                         // If even the table header no longer fits, the page ends here. pageprint
                         // is 0 and komandpring stays "doptov", so the next page starts the table
                         // from its first row.
-                        if (num2 > e.MarginBounds.Bottom)
+                        if (y > e.MarginBounds.Bottom)
                         {
-                            graphics.DrawString(this.tmpnom + " лист № " + this.numberlist.ToString(), font, System.Drawing.Brushes.Black, 330f, (float)(num2 + 15));
+                            graphics.DrawString(this.tmpnom + " лист № " + this.numberlist.ToString(), font, Brushes.Black, 330f, y + 15);
                             this.numberlist++;
                             this.pageprint = 0;
                             e.HasMorePages = true;
@@ -415,11 +345,11 @@ namespace MelteDex
                         }
                         // The table header is drawn on every page that continues the table,
                         // because each call passes through here before the row loop.
-                        graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Black), new System.Drawing.Rectangle(num, num2, 605, 22));
-                        graphics.DrawString("Доп. товары/услуги", font, System.Drawing.Brushes.Black, (float)(num + 2), (float)num2);
-                        num += 605;
-                        graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Black), new System.Drawing.Rectangle(num, num2, 115, 22));
-                        graphics.DrawString("Кол-во", font, System.Drawing.Brushes.Black, (float)num, (float)num2);
+                        graphics.DrawRectangle(new Pen(Color.Black), new Rectangle(x, y, 605, 22));
+                        graphics.DrawString("Доп. товары/услуги", font, Brushes.Black, x + 2, y);
+                        x += 605;
+                        graphics.DrawRectangle(new Pen(Color.Black), new Rectangle(x, y, 115, 22));
+                        graphics.DrawString("Кол-во", font, Brushes.Black, x, y);
                         int k = 0;
                         if (this.pageprint != 0)
                         {
@@ -429,26 +359,26 @@ namespace MelteDex
                         {
                             // This is checked before each row is drawn. The row that did not fit
                             // becomes pageprint and is the first row on the next page.
-                            if (num2 + 32 > e.MarginBounds.Bottom)
+                            if (y + 32 > e.MarginBounds.Bottom)
                             {
-                                graphics.DrawString(this.tmpnom + " лист № " + this.numberlist.ToString(), font, System.Drawing.Brushes.Black, 330f, (float)(num2 + 22));
+                                graphics.DrawString(this.tmpnom + " лист № " + this.numberlist.ToString(), font, Brushes.Black, 330f, y + 22);
                                 this.numberlist++;
                                 this.pageprint = k;
                                 e.HasMorePages = true;
                                 return;
                             }
-                            num = 30;
-                            num2 += 22;
-                            graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Black), new System.Drawing.Rectangle(num, num2, 605, 22));
-                            graphics.DrawString(this.dataGridView3[0, k].Value.ToString(), font, System.Drawing.Brushes.Black, (float)(num + 2), (float)num2);
-                            num += 605;
-                            graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Black), new System.Drawing.Rectangle(num, num2, 115, 22));
-                            graphics.DrawString(this.dataGridView3[1, k].Value.ToString(), font, System.Drawing.Brushes.Black, (float)(num + 2), (float)num2);
+                            x = 30;
+                            y += 22;
+                            graphics.DrawRectangle(new Pen(Color.Black), new Rectangle(x, y, 605, 22));
+                            graphics.DrawString(this.dataGridView3[0, k].Value.ToString(), font, Brushes.Black, x + 2, y);
+                            x += 605;
+                            graphics.DrawRectangle(new Pen(Color.Black), new Rectangle(x, y, 115, 22));
+                            graphics.DrawString(this.dataGridView3[1, k].Value.ToString(), font, Brushes.Black, x + 2, y);
                             k++;
                         }
-                        num = 30;
-                        num2 += 28;
-                        // Clearing komandpring lets line 403 switch to "footer". When there are no
+                        x = 30;
+                        y += 28;
+                        // Clearing komandpring lets the check below switch to "footer". When there are no
                         // extra goods, komandpring stays "doptov" instead. Either value skips the
                         // header and panels on a continuation page.
                         this.komandpring = "";
@@ -458,16 +388,9 @@ namespace MelteDex
                 {
                     if (this.label37.Text == "Другое" && this.komandpring == "")
                     {
-                        num = 30;
-                        graphics.DrawString(string.Concat(new string[]
-                        {
-                            "Товар/Услуга: ",
-                            this.textBox4.Text,
-                            " цена за шт.: ",
-                            this.textBox6.Text,
-                            " руб."
-                        }), font2, System.Drawing.Brushes.Black, (float)num, (float)num2);
-                        num2 += 30;
+                        x = 30;
+                        graphics.DrawString("Товар/Услуга: " + this.textBox4.Text + " цена за шт.: " + this.textBox6.Text + " руб.", font2, Brushes.Black, x, y);
+                        y += 30;
                     }
                 }
                 if (this.komandpring == "")
@@ -477,56 +400,49 @@ namespace MelteDex
                 // This is the footer height, estimated the same way as the drawing below: 40 for
                 // the last line and barcode plus 16 per optional line. With attached files and
                 // delivery it is 72.
-                int num5 = 40;
+                int hFooter = 40;
                 if (this.listBox1.Items.Count != 0)
                 {
-                    num5 += 16;
+                    hFooter += 16;
                 }
                 // Delivery is printed only when textBox1 is non-empty and not "0"; the address
                 // itself comes from textBox2.
                 if (this.textBox1.Text != "" && this.textBox1.Text != "0")
                 {
-                    num5 += 16;
+                    hFooter += 16;
                 }
                 if (this.textBox10.Text != "" && this.textBox10.Text != "0")
                 {
-                    num5 += 16;
+                    hFooter += 16;
                 }
                 // If the footer does not fit, it moves whole to a new page. komandpring still
                 // points past the earlier sections, so that page holds only the footer.
-                if (num2 + num5 > e.MarginBounds.Bottom)
+                if (y + hFooter > e.MarginBounds.Bottom)
                 {
-                    graphics.DrawString(this.tmpnom + " лист № " + this.numberlist.ToString(), font, System.Drawing.Brushes.Black, 330f, (float)(num2 + 15));
+                    graphics.DrawString(this.tmpnom + " лист № " + this.numberlist.ToString(), font, Brushes.Black, 330f, y + 15);
                     this.numberlist++;
                     this.pageprint = 0;
                     e.HasMorePages = true;
                     return;
                 }
-                num = 30;
+                x = 30;
                 if (this.listBox1.Items.Count != 0)
                 {
                     text = "К заказу прикреплено " + this.listBox1.Items.Count.ToString() + " файлов. Для просмотра используйте ПК";
-                    graphics.DrawString(text, font, System.Drawing.Brushes.Black, (float)num, (float)num2);
-                    num2 += 16;
+                    graphics.DrawString(text, font, Brushes.Black, x, y);
+                    y += 16;
                 }
                 if (this.textBox1.Text != "" && this.textBox1.Text != "0")
                 {
                     text = "Доставка по адресу: " + this.textBox2.Text;
-                    graphics.DrawString(text, font, System.Drawing.Brushes.Black, (float)num, (float)num2);
-                    num2 += 16;
+                    graphics.DrawString(text, font, Brushes.Black, x, y);
+                    y += 16;
                 }
                 if (this.textBox10.Text != "" && this.textBox10.Text != "0")
                 {
-                    text = string.Concat(new string[]
-                    {
-                        "Подъем на: ",
-                        this.textBox3.Text,
-                        " этаж ",
-                        this.textBox11.Text,
-                        " единиц"
-                    });
-                    graphics.DrawString(text, font, System.Drawing.Brushes.Black, (float)num, (float)num2);
-                    num2 += 16;
+                    text = "Подъем на: " + this.textBox3.Text + " этаж " + this.textBox11.Text + " единиц";
+                    graphics.DrawString(text, font, Brushes.Black, x, y);
+                    y += 16;
                 }
                 if (this.label37.Text == "Скинали")
                 {
@@ -534,26 +450,26 @@ namespace MelteDex
                     // other layouts always print the total quantity.
                     if (this.numericUpDown8.Value != 1m)
                     {
-                        graphics.DrawString("Количество повторов всего заказа: " + this.numericUpDown8.Value.ToString() + " раз(а)", font, System.Drawing.Brushes.Black, (float)num, (float)num2);
+                        graphics.DrawString("Количество повторов всего заказа: " + this.numericUpDown8.Value.ToString() + " раз(а)", font, Brushes.Black, x, y);
                     }
                 }
                 else
                 {
-                    graphics.DrawString("Общее количество: " + this.numericUpDown8.Value.ToString() + " шт.", font, System.Drawing.Brushes.Black, (float)num, (float)num2);
+                    graphics.DrawString("Общее количество: " + this.numericUpDown8.Value.ToString() + " шт.", font, Brushes.Black, x, y);
                 }
                 if (image != null)
                 {
                     // The barcode width is scaled by 72/96 and the image is right-aligned 200
                     // short of x = 770. A 400-wide image gives 770 - 300 - 200 = 270.
-                    graphics.DrawImage(image, new System.Drawing.Point(770 - image.Width * 72 / 96 - 200, num2));
+                    graphics.DrawImage(image, new Point(770 - image.Width * 72 / 96 - 200, y));
                 }
-                num2 += 40;
-                graphics.DrawLine(new System.Drawing.Pen(System.Drawing.Color.Black), new System.Drawing.Point(num, num2), new System.Drawing.Point(785, num2));
+                y += 40;
+                graphics.DrawLine(new Pen(Color.Black), new Point(x, y), new Point(785, y));
                 // A page number is printed on the last page only when the job has spanned more
                 // than one page.
                 if (this.numberlist != 1)
                 {
-                    graphics.DrawString(this.tmpnom + " лист № " + this.numberlist.ToString(), font, System.Drawing.Brushes.Black, 330f, (float)(num2 + 15));
+                    graphics.DrawString(this.tmpnom + " лист № " + this.numberlist.ToString(), font, Brushes.Black, 330f, y + 15);
                 }
                 // Resetting the state here makes the next print job start again with the header
                 // and page 1.
