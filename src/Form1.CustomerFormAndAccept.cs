@@ -38,7 +38,6 @@ namespace MelteDex
                 int x = 30;
                 Font font1 = new Font("Arial", 12);
                 Font font2 = new Font("Arial", 12, FontStyle.Bold);
-                int tovarcount = dataGridView1.RowCount;
                 int y = 15;
                 // With this box unchecked, the handler draws nothing and only resets the page
                 // state.
@@ -132,8 +131,8 @@ namespace MelteDex
                             int width = 755;
                             SizeF s;
                             s = e.Graphics.MeasureString(raztext, font2, width);
-                            Rectangle rect1 = new Rectangle(x, y, 755, (int)s.Height);
-                            graphics.DrawString(raztext, font1, Brushes.Black, (RectangleF)rect1);
+                            Rectangle rect1 = new Rectangle(x, y, width, (int)s.Height);
+                            graphics.DrawString(raztext, font1, Brushes.Black, rect1);
                             y += (int)s.Height;
                         }
                         else
@@ -142,7 +141,7 @@ namespace MelteDex
                         }
                     }
                     #endregion
-                    #region Serinal
+                    #region Скинали
                     if (label37.Text == "Скинали")
                     {
                         if ((komandpring == "" || komandpring == "skin"))
@@ -166,7 +165,6 @@ namespace MelteDex
                                         int width = 755;
                                         SizeF s;
                                         s = e.Graphics.MeasureString(raztext, font1, width);
-                                        Rectangle rect1 = new Rectangle(x, y, 755, (int)s.Height);
                                         predH += (int)s.Height;
                                     }
                                     if (dataGridView1[5, i].Value.ToString() != "")
@@ -201,7 +199,6 @@ namespace MelteDex
                                         {
                                             if (item != "")
                                             {
-                                                string[] razb = item.Split('@');
                                                 predH += 22;
                                             }
                                         }
@@ -244,13 +241,13 @@ namespace MelteDex
                                         int width = 755;
                                         SizeF s;
                                         s = e.Graphics.MeasureString(raztext, font1, width);
-                                        Rectangle rect1 = new Rectangle(x, y, 755, (int)s.Height);
+                                        Rectangle rect1 = new Rectangle(x, y, width, (int)s.Height);
                                         graphics.DrawString("Виды декорирования: ", font2, Brushes.Black, x, y);
                                         // The label prefix is replaced with spaces of similar
                                         // width, so the bold label drawn just above does not
                                         // overlap the regular text that wraps inside the same
                                         // rectangle.
-                                        graphics.DrawString(raztext.Replace("Виды декорирования:   ", "                                         "), font1, Brushes.Black, (RectangleF)rect1);
+                                        graphics.DrawString(raztext.Replace("Виды декорирования:   ", "                                         "), font1, Brushes.Black, rect1);
                                         y += (int)s.Height;
                                     }
                                     x = 30;
