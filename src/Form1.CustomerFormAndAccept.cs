@@ -676,7 +676,7 @@ namespace MelteDex
                             // and the remainder as text.
                             form.zakaz = "<" + textBox9.Text + ">";
                             form.ostatok = ostatok.ToString();
-                            form.flag = true;
+                            form.vidacha = true;
                             form.Show();
                             form.Focus();
                         }

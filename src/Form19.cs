@@ -12,7 +12,7 @@ namespace MelteDex
         /// <summary>The remainder owed.</summary>
         public string ostatok = "";
         /// <summary>Set by Form1's accept: a payment that covers the remainder marks the order collected.</summary>
-        public bool flag = false;
+        public bool vidacha = false;
 
         public Form19()
         {
@@ -27,7 +27,7 @@ namespace MelteDex
 
         /// <summary>
         /// Appends "date|amount|manager name|manager surname" to doplata.akv of every order in
-        /// zakaz, marks the order collected when flag is set and the amount covers the remainder,
+        /// zakaz, marks the order collected when vidacha is set and the amount covers the remainder,
         /// and closes.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
@@ -43,7 +43,7 @@ namespace MelteDex
             {
                 File.AppendAllText(f.putin + "\\baza\\" + nomer + "\\doplata.akv", DateTime.Now.ToString() + "|" + textBox1.Text + "|" + f.label31.Text + "|" + f.label32.Text + "\r\n", Encoding.UTF8);
             }
-            if (flag && summa >= Convert.ToDouble(ostatok)) f.pub_vidan();
+            if (vidacha && summa >= Convert.ToDouble(ostatok)) f.pub_vidan();
             Close();
         }
     }
