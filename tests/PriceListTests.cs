@@ -6,7 +6,7 @@ using Xunit;
 namespace MelteDex.Tests
 {
     /// <summary>
-    /// Issue 6: the hole editor (Form9) and hole pricing (raschetdirok), and the price-list editor
+    /// The hole editor (Form9) and hole pricing (raschetdirok), and the price-list editor
     /// (Form13) on the four lists in data\skinali.
     /// </summary>
     public class PriceListTests : System.IDisposable
