@@ -18,7 +18,7 @@ namespace MelteDex
     public partial class Form1
     {
         #region Печать документов
-        private void printDocument2_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        private void printDocument2_PrintPage(object sender, PrintPageEventArgs e)
         {
             Image tmpbarcode = null;
             try
@@ -33,7 +33,7 @@ namespace MelteDex
             }
             try
             {
-                System.Drawing.Graphics graphics = e.Graphics;
+                Graphics graphics = e.Graphics;
                 string untext = "";
                 int x = 30;
                 Font font1 = new Font("Arial", 12);
@@ -50,22 +50,22 @@ namespace MelteDex
                     // first page only.
                     if (komandpring == "")
                     {
-                        graphics.DrawImage(img, new System.Drawing.Point(x, y));
+                        graphics.DrawImage(img, new Point(x, y));
                         y = y + 15;
                         img = Properties.Resources.location;
-                        graphics.DrawImage(img, new System.Drawing.Point(180, y));
+                        graphics.DrawImage(img, new Point(180, y));
                         graphics.DrawString(Статика.Печать_Адрес, fontmini, Brushes.Black, 200, y);
                         img = Properties.Resources.inet;
-                        graphics.DrawImage(img, new System.Drawing.Point(550, y));
+                        graphics.DrawImage(img, new Point(550, y));
                         graphics.DrawString(Статика.Печать_Сайт, fontmini, Brushes.Black, 570, y);
                         img = Properties.Resources.phone;
-                        graphics.DrawImage(img, new System.Drawing.Point(180, y + 20));
+                        graphics.DrawImage(img, new Point(180, y + 20));
                         graphics.DrawString(Статика.Печать_Телефон, fontmini, Brushes.Black, 200, y + 20);
                         img = Properties.Resources.mail;
-                        graphics.DrawImage(img, new System.Drawing.Point(550, y + 20));
+                        graphics.DrawImage(img, new Point(550, y + 20));
                         graphics.DrawString(Статика.Печать_Почта, fontmini, Brushes.Black, 570, y + 20);
                         img = Properties.Resources.time;
-                        graphics.DrawImage(img, new System.Drawing.Point(180, y + 40));
+                        graphics.DrawImage(img, new Point(180, y + 40));
                         graphics.DrawString(Статика.Печать_График, fontmini, Brushes.Black, 200, y + 40);
                         // The schedule text is measured at width 1000. Any height above 32 is
                         // pushed below it; for example, a measured 48 moves everything after it
@@ -76,8 +76,8 @@ namespace MelteDex
                             y = y + (factHeight - 32);
                         }
                         y = y + 80;
-                        graphics.DrawLine(new Pen(Color.Black, 2), new System.Drawing.Point(x, y), new Point(785, y));
-                        graphics.DrawLine(new Pen(Color.Black, 2), new System.Drawing.Point(x, y + 40), new Point(785, y + 40));
+                        graphics.DrawLine(new Pen(Color.Black, 2), new Point(x, y), new Point(785, y));
+                        graphics.DrawLine(new Pen(Color.Black, 2), new Point(x, y + 40), new Point(785, y + 40));
                         y += 2;
                         untext = "";
                         // Urgent orders get a different title line. The date printed is the time
@@ -435,15 +435,15 @@ namespace MelteDex
                     // image gives 770−300−200 = 270 as its left edge.
                     if (tmpbarcode != null) graphics.DrawImage(tmpbarcode, new Point(770 - tmpbarcode.Width * 72 / 96 - 200, y));
                     y = y + 40;
-                    graphics.DrawLine(new Pen(Brushes.Black, 2), new System.Drawing.Point(x, y), new Point(785, y));
+                    graphics.DrawLine(new Pen(Brushes.Black, 2), new Point(x, y), new Point(785, y));
                     y += 2;
                     graphics.DrawString(Статика.Печать_Организация, fontmini, Brushes.Black, x + 165, y);
-                    graphics.DrawLine(new Pen(Brushes.Black, 2), new System.Drawing.Point(x, y + 15), new Point(785, y + 15));
+                    graphics.DrawLine(new Pen(Brushes.Black, 2), new Point(x, y + 15), new Point(785, y + 15));
                     y += 16;
-                    graphics.DrawString(Статика.Печать_футер, new System.Drawing.Font("Arial", 12), Brushes.Black, 30, y);
+                    graphics.DrawString(Статика.Печать_футер, new Font("Arial", 12), Brushes.Black, 30, y);
                     // Same rule for the footer text: anything taller than 59 shifts the totals
                     // down. A height of 75 adds 16.
-                    int factHeight1 = (int)e.Graphics.MeasureString(Статика.Печать_футер, new System.Drawing.Font("Arial", 12), 1000).Height;
+                    int factHeight1 = (int)e.Graphics.MeasureString(Статика.Печать_футер, new Font("Arial", 12), 1000).Height;
                     if (factHeight1 > 59)
                     {
                         y = y + (factHeight1 - 59);
